@@ -27,9 +27,9 @@ namespace NavalFigureheadsUnlocker
 
             if (added > 0)
             {
-                var tx = new TaleWorlds.Localization.TextObject("{=tlo_unlock}Unlocked {COUNT} figureheads for the main hero.");
-                tx.SetTextVariable("COUNT", added);
-                InformationManager.DisplayMessage(new InformationMessage(tx.ToString(), new Color(0f, 1f, 0f, 1f)));
+                var text = new TaleWorlds.Localization.TextObject("{=tlo_unlock}Unlocked {COUNT} figureheads for the main hero.");
+                text.SetTextVariable("COUNT", added);
+                InformationManager.DisplayMessage(new InformationMessage(text.ToString(), new Color(0f, 1f, 0f, 1f)));
             }
             else
             {
