@@ -16,11 +16,10 @@ namespace NavalFigureheadsUnlocker
 
         private void OnAfterSessionLaunched(CampaignGameStarter campaignGameStarter)
         {
-            var all = GetAllFigureheads();
             var unlocked = Campaign.Current.UnlockedFigureheadsByMainHero;
             int before = unlocked.Count;
 
-            foreach (var f in all)
+            foreach (var f in GetAllFigureheads())
                 if (!unlocked.Contains(f)) unlocked.Add(f);
 
             int added = unlocked.Count - before;
